@@ -1,0 +1,34 @@
+namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
+{
+    /// <summary>
+    /// This class defines specified entire-frame erase amount.
+    /// </summary>
+    public class ScanFrameEraseEntireFrame
+    {
+        private decimal m_EraseAmount;
+        
+        /// <summary>
+        /// Constructor of ScanFrameEraseEntireFrame class.
+        /// </summary>
+        public ScanFrameEraseEntireFrame()
+        {
+            // This builds the decimal 0.0: the three parts are zero, the sign is positive and the
+            // scale is 1. It compares equal to 0 but keeps one decimal place. The setter does not
+            // enforce the range of 0.0 to 20.0.
+            m_EraseAmount = new decimal(0, 0, 0, false, 1);
+        }
+
+        #region Properties
+
+        /// <summary>
+        /// Gets or sets the erase amount of all frames(row value). 
+        /// Value must be between 0.0 and 20.0.
+        /// </summary>
+        public decimal EraseAmount
+        {
+            get { return m_EraseAmount; }
+            set { m_EraseAmount = value; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,56 @@
+namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
+{
+    //==========================================================================================
+    /// <summary> Selectable Use Print Permitting Level </summary>
+    //==========================================================================================	
+    public class ScanPrintingAllowedLevelSelectable
+    {
+		//==========================================================================================
+		/// <summary> Constructor </summary>
+		//==========================================================================================
+        public ScanPrintingAllowedLevelSelectable()
+        {
+            // No print permission level is selectable until a flag is set.
+            m_Copy = false;
+            m_Print = false;
+            m_Prohibited = false;
+            m_Undefined = false;
+        }
+
+        /// <summary> Copy </summary>
+        private bool m_Copy = false;
+		/// <summary> Copy </summary>
+        public bool Copy
+        {
+            get { return m_Copy; }
+            set { m_Copy = value; }
+        }
+
+        /// <summary> Print </summary>
+        private bool m_Print = false;
+		/// <summary> Print </summary>
+        public bool Print
+        {
+            get { return m_Print; }
+            set { m_Print = value; }
+        }
+
+        /// <summary> Prohibited </summary>
+        private bool m_Prohibited = false;
+		/// <summary> Prohibited </summary>
+        public bool Prohibited
+        {
+            get { return m_Prohibited; }
+            set { m_Prohibited = value; }
+        }
+
+        /// <summary> Undefined </summary>
+        private bool m_Undefined = false;
+		/// <summary> Undefined </summary>
+        public bool Undefined
+        {
+            get { return m_Undefined; }
+            set { m_Undefined = value; }
+        }
+    }
+}
