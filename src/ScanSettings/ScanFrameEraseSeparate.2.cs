@@ -5,7 +5,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
     //==========================================================================================
     /// <summary> Frame Erase Separate settings </summary>
     //==========================================================================================	
-    public class ScanFrameEraseSeparate
+    public partial class ScanFrameEraseSeparate
     {
 		//==========================================================================================
 		/// <summary> Constructor </summary>
@@ -36,6 +36,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             m_CenterPixel = 0;
             // The angle type name is spelled this way in the library and must be used as written.
             m_Angle = ScanEreaseAngleType.Orthogonal;
+            m_Top = new ScanFrameEraseSeparateTop();
+            m_Bottom = new ScanFrameEraseSeparateBottom();
+            m_Left = new ScanFrameEraseSeparateLeft();
+            m_Right = new ScanFrameEraseSeparateRight();
         }
 
         /// <summary> Enabled to changed or not </summary>

@@ -3,23 +3,16 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
     /// <summary>
     /// An AddShadow action defines specified erase amount of each frames.
     /// </summary>
-    public class ScanFrameEraseSeparate
+    public partial class ScanFrameEraseSeparate
     {
         /// <summary>
-        /// All four sides are created here, so no side is null until a setter replaces it.
+        /// All four sides are created in the constructor, so no side is null until a setter
+        /// replaces it.
         /// </summary>
         private ScanFrameEraseSeparateTop m_Top;
         private ScanFrameEraseSeparateBottom m_Bottom;
         private ScanFrameEraseSeparateLeft m_Left;
         private ScanFrameEraseSeparateRight m_Right;
-
-        public ScanFrameEraseSeparate()
-        {
-            m_Top = new ScanFrameEraseSeparateTop();
-            m_Bottom = new ScanFrameEraseSeparateBottom();
-            m_Left = new ScanFrameEraseSeparateLeft();
-            m_Right = new ScanFrameEraseSeparateRight();
-        }
 
         #region Properties
 

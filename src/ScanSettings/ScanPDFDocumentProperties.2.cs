@@ -2,12 +2,10 @@ using System;
 
 namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
 {
-    public class ScanPDFDocumentProperties
+    public partial class ScanPDFDocumentProperties
     {
         #region Private Numbers
 
-        private bool m_AllowEdit;
-        private bool m_Visible;
         private bool m_GrayOut;
         private bool m_FileNameSetToTitle;
         private string m_Title;
@@ -34,24 +32,6 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             this.m_CreatedBy = String.Empty;
             this.m_SubTitle = String.Empty;
             this.m_Keyword = String.Empty;
-        }
-
-        /// <summary>
-        /// true if editable, or false.
-        /// </summary>
-        public bool AllowEdit
-        {
-            get { return this.m_AllowEdit; }
-            set { this.m_AllowEdit = value; }
-        }
-
-        /// <summary>
-        /// true if visible, or false.
-        /// </summary>
-        public bool Visible
-        {
-            get { return this.m_Visible; }
-            set { this.m_Visible = value; }
         }
 
         /// <summary>

@@ -3,7 +3,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
     /// <summary>
     /// Describes the PDF document properties option. A new instance is hidden and not editable.
     /// </summary>
-    public class ScanPDFDocumentProperties
+    public partial class ScanPDFDocumentProperties
     {
         /// <summary>
         /// Whether the PDFDocumentProperties is visible or not. 
@@ -16,16 +16,6 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         private bool m_AllowEdit;
 
-        /// <summary>
-        /// This class represents the settings of PDFDocumentProperties.
-        /// </summary>
-        public ScanPDFDocumentProperties()
-        {
-            // Both flags start false, so the option is neither shown nor editable until a caller
-            // sets them.
-            m_Visible = false;
-            m_AllowEdit = false;
-        }
 		#region Properties
         /// <summary>
         /// whether the PDFDocumentProperties button is visible or not

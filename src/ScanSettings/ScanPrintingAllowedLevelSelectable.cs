@@ -3,18 +3,23 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
     //==========================================================================================
     /// <summary> Selectable Use Print Permitting Level </summary>
     //==========================================================================================	
-    public class ScanPrintingAllowedLevelSelectable
+    public partial class ScanPrintingAllowedLevelSelectable
     {
 		//==========================================================================================
 		/// <summary> Constructor </summary>
 		//==========================================================================================
         public ScanPrintingAllowedLevelSelectable()
         {
-            // No print permission level is selectable until a flag is set.
+            // Copy, Print, Prohibited and Undefined are not selectable until a flag is set.
             m_Copy = false;
             m_Print = false;
             m_Prohibited = false;
             m_Undefined = false;
+            // Allow, DoNotAllow and LowResolution start out selectable, and nothing stops every
+            // flag from being cleared.
+            this.m_Allow = true;
+            this.m_DoNotAllow = true;
+            this.m_LowResolution = true;
         }
 
         /// <summary> Copy </summary>

@@ -13,7 +13,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
 		//==========================================================================================
         public ScanPrintingAllowedLevelSetting()
         {
-            // The default level is Print, while every selectable flag starts false.
+            // The default level is Print, while Selectable.Print starts false.
             m_Default = ScanPrintingAllowedLevelType.Print;
             m_AllowEdit = false;
             m_Visible = false;

@@ -765,23 +765,11 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
     /// <summary>
     /// 利用可能なスキャン画像の出力を禁止の選択肢詳細
     /// </summary>
-    public class ScanPrintingAllowedLevelSelectable
+    public partial class ScanPrintingAllowedLevelSelectable
     {
         private bool m_Allow;
         private bool m_DoNotAllow;
         private bool m_LowResolution;
-
-        /// <summary>
-        /// コンストラクタ
-        /// </summary>
-        public ScanPrintingAllowedLevelSelectable()
-        {
-            // All three output levels start out selectable, and nothing stops every flag from
-            // being cleared.
-            this.m_Allow = true;
-            this.m_DoNotAllow = true;
-            this.m_LowResolution = true;
-        }
 
         /// <summary>
         /// Allow フラグ
@@ -923,7 +911,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
     /// <summary>
     /// PDF表示モード
     /// </summary>
-    public class ScanPdfViewMode
+    public partial class ScanPdfViewMode
     {
         private bool m_Default;
         private DRADEVIO.OpenAPISDK.CommonLibrary.Facade.ScanPdfViewModeType m_PdfViewMode;
@@ -947,6 +935,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             // A Selectable instance is created here so it is not null on a fresh object. The
             // Selectable setter below accepts null, and nothing guards against it afterwards.
             this.m_Selectable = new ScanPdfViewModeSelectable();
+            // The menu tab items are created here, so MenuTabItems is never null unless a setter
+            // replaces it.
+            this.m_MenuTabItems = new ScanPdfViewModeSelectable();
         }
 
         /// <summary>
