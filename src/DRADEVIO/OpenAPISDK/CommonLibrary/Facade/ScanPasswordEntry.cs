@@ -5,6 +5,7 @@ namespace DRADEVIO.OpenAPISDK.CommonLibrary.Facade
     /// </summary>
     public class ScanPasswordEntry
     {
+        /// <summary> The password </summary>
         private string m_Password;
 
         /// <summary>
