@@ -1,5 +1,6 @@
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls;
 using DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens;
+using System.Threading;
 using Xunit;
 
 namespace SequencePanelLibrary.Tests
@@ -34,12 +35,23 @@ namespace SequencePanelLibrary.Tests
                 Assert.Equal(expected[i].Item2, screens[i].Type);
                 Assert.Equal(expected[i].Item3, screens[i].DataType);
             }
+            Assert.Equal("Input registration information.", ((UserRegistrationScreen)screens["Registration"]).Title);
 
             PanelScreen message = screens["Message"];
             screens.Remove(message);
             Assert.False(screens.ContainsKey("Message"));
             Assert.True(screens.ContainsKey("PollingMessage"));
             Assert.Null(screens["Message"]);
+
+            // Insert waits while another thread holds SyncRoot.
+            Thread insert = new Thread(() => screens.Insert(0, message));
+            lock (screens.SyncRoot)
+            {
+                insert.Start();
+                Assert.False(insert.Join(200));
+            }
+            insert.Join();
+            Assert.Same(message, screens[0]);
         }
 
         [Fact]

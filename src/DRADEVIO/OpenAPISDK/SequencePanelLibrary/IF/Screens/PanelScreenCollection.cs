@@ -52,7 +52,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
         //==========================================================================================
         public void Insert(int index, PanelScreen panelScreen)
         {
-            List.Insert(index, panelScreen);
+            lock (m_SyncRoot)
+            {
+                List.Insert(index, panelScreen);
+            }
         }
 
         //==========================================================================================

@@ -29,6 +29,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
             // The screen type and the data type are both UserRegistration.
             m_Type = PanelScreenType.UserRegistration;
             m_DataType = PanelScreenDataType.UserRegistration;
+            m_Title = title;
 
 			// For User Registration Screen, New Selection
 			m_InputControls = new InputControlCollection();
@@ -62,6 +63,15 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
 		{
 			get { return m_InputControls; }
 		}
+
+        /// <summary> screen's title </summary>
+        private string m_Title;
+        /// <summary> screen's title </summary>
+        public string Title
+        {
+            get { return m_Title; }
+            set { m_Title = value; }
+        }
 
         /// <summary> Link button </summary>
         private LinkButton m_LinkButton;
