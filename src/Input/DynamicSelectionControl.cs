@@ -123,7 +123,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input
                 else
                 {
                     // With items present the ID must exist; every item with that ID is marked
-                    // selected. Other items keep their Selected flag.
+                    // selected, and the collection's handler clears every other item.
                     if (m_Selections.ContainsKey(value) == true)
                     {
                         m_DefaultID = value;

@@ -69,6 +69,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input
 			}
 
 			List.Remove(selection);
+			selection.SelectionChange -= new SelectionChangeEventHandler(OnSelectionChange);
 		}
 
 		//==========================================================================================
@@ -86,9 +87,9 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input
 				// ArgumentNullException.
 				if (s.Name.IndexOf(keyword) >= 0)
 				{
-					// Adding to ret runs ret's selection rules. The first match becomes Selected,
-					// which also fires the source collection's handler and clears its other items.
-					ret.Add(s);
+					// The match is stored as it is: ret's selection rules and handler are not run, so
+					// the search changes no Selected flag. Its items stay under this collection's handler.
+					ret.List.Add(s);
 				}
 			}
 			
@@ -147,7 +148,14 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input
 		public Selection this[int index]
 		{
 			get { return (Selection) List[index]; }
-			set { List[index] = value; }
+			set
+			{
+				// The new item takes over the old one's change handler.
+				Selection old = (Selection) List[index];
+				List[index] = value;
+				old.SelectionChange -= new SelectionChangeEventHandler(OnSelectionChange);
+				value.SelectionChange += new SelectionChangeEventHandler(OnSelectionChange);
+			}
 		}
 		//==========================================================================================
 		/// <summary> Index </summary>
@@ -186,7 +194,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.Input
 			
 				if (index >= 0)
 				{
-					List[index] = value;
+					this[index] = value;
 					return;
 				}
 				

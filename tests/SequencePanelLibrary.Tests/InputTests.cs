@@ -77,6 +77,7 @@ namespace SequencePanelLibrary.Tests
 
             SelectionCollection found = selections.GetSelectionByKeyword("apple");
             Assert.Equal("P", ((Selection)Assert.Single(found)).ID);
+            Assert.Equal("A", selections.GetSelectedItem().ID);
             Assert.False(selections.ContainsKey("Z"));
             Assert.Throws<KeyNotFoundException>(() => selections["Z"]);
             Assert.Throws<KeyNotFoundException>(() => selections["Z"] = new Selection());
@@ -109,6 +110,13 @@ namespace SequencePanelLibrary.Tests
 
             Assert.Throws<InvalidOperationException>(() => control.DefaultID = "Z");
             Assert.Equal("A", control.DefaultID);
+
+            // An item put in through the indexer takes the selection from the others.
+            a.Selected = true;
+            control.Selections[1] = new Selection("C", "Cherry");
+            control.DefaultID = "C";
+            Assert.False(a.Selected);
+            Assert.Equal("C", control.DefaultID);
         }
 
         [Fact]
