@@ -12,10 +12,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanFrameEraseEntireFrame()
         {
-            // This builds the decimal 0.0: the three parts are zero, the sign is positive and the
-            // scale is 1. It compares equal to 0 but keeps one decimal place. The setter does not
-            // enforce the range of 0.0 to 20.0.
-            m_EraseAmount = new decimal(0, 0, 0, false, 1);
+            // The amount starts at 0.0. The setter does not enforce the range of 0.0 to 20.0.
+            m_EraseAmount = 0.0m;
         }
 
         #region Properties

@@ -1503,9 +1503,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         public ScanFrameEraseSeparateBottom()
         {
             this.m_BottomErase = CommonLibrary.Facade.ScanFrameEraseBottom.EraseAmount;
-            // This builds a decimal with value 0 and scale 1, which is 0.0. The value is zero, but
-            // the single decimal place shows when it is turned into a string.
-            this.m_EraseAmount = new decimal(0, 0, 0, false, 1);
+            this.m_EraseAmount = 0.0m;
         }
 
         /// <summary>
