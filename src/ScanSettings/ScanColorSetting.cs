@@ -74,8 +74,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             {
                 // Setting a default also marks that color as selectable, so the default can never
                 // be a disabled choice after this setter runs. Other flags are left unchanged.
-                var color = value;
-                switch (color)
+                switch (value)
                 {
                     // Undefined throws before anything changes, so neither Selectable nor Default
                     // is touched.

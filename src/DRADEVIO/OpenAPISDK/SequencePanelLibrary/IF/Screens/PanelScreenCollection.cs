@@ -25,12 +25,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
         //==========================================================================================
         public int Add(PanelScreen panelScreen)
         {
-            int result;
             lock (m_SyncRoot)
             {
-                result = List.Add(panelScreen);
+                return List.Add(panelScreen);
             }
-            return result;
         }
 
         //==========================================================================================
@@ -79,12 +77,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
         {
             get
             {
-                PanelScreen ret;
                 lock (m_SyncRoot)
                 {
-                    ret = (PanelScreen)List[index];
+                    return (PanelScreen)List[index];
                 }
-                return ret;
             }
             set
             {
