@@ -18,8 +18,8 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanColorSetting()
         {
-            // The control starts hidden and not editable, with FullColor as the default. This
-            // matches the FullColor flag being true in a new Selectable.
+            // The control starts hidden and not editable, with FullColor as the default. The field
+            // is set directly, so the FullColor flag of the new Selectable stays false.
             this.m_AllowEdit = false;
             this.m_Visible = false;
             this.m_Default = CommonLibrary.Facade.ScanColorType.FullColor;

@@ -22,8 +22,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         /// </summary>
         public ScanFileTypeSelectable()
         {
-            // Every file type starts as not offered, the reverse of the other Selectable classes,
-            // so a caller must turn on at least one format.
+            // Every file type starts as not offered, so a caller must turn on at least one format.
             this.m_Pdf = false;
             this.m_CompactPdf = false;
             this.m_Jpeg = false;

@@ -69,7 +69,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
         private ScanPdfWebOptimization m_PdfWebOptimization;
 
         /// <summary>
-        /// SrchablePDF object
+        /// SearchablePDF object
         /// </summary>
         private ScanSearchablePDF m_SearchablePDF;
 

@@ -150,10 +150,6 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
             set { m_Greece = value; }
         }
 	
-        /// <summary>
-        /// From here the property bodies are indented with tabs instead of spaces; they behave the
-        /// same as the ones above.
-        /// </summary>
         public bool Czech
         {
 	        get { return m_Czech;}

@@ -11,7 +11,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls.ScanSettings
 		//==========================================================================================
         public ScanPhotoTypeSelectable()
         {
-            // Unlike the other selectable classes, both photo types start as selectable.
+            // Both photo types start as selectable.
             m_PhotoPaper = true;
             m_PrintedPhoto = true;
         }

@@ -65,7 +65,7 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Screens
             if (m_LinkButton != null && m_LinkButton.ID == controlID)
                 return m_LinkButton.NextScreenID;
 
-            // This guard is needed because the field is never null after construction.
+            // The collection has no setter, so after construction this guard always passes.
             if (m_CategoryControls != null)
             {
                 foreach (CategoryControl control in m_CategoryControls)
