@@ -56,13 +56,13 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls
             // Only the first item whose ID matches is removed. The method returns straight after
             // Remove because changing the list while the foreach is still running would break the
             // enumeration.
-            foreach (SelectedPrintObject tmpObject in this)
+            foreach (SelectedPrintObject printObject in this)
             {
                 // If controlID is null, this matches an item whose ID is also null. If nothing
                 // matches, the collection is left unchanged.
-                if (controlID == tmpObject.ID)
+                if (controlID == printObject.ID)
                 {
-                    Remove(tmpObject);
+                    Remove(printObject);
                     return;
                 }
             }
@@ -97,10 +97,10 @@ namespace DRADEVIO.OpenAPISDK.SequencePanelLibrary.IF.Controls
             {
                 // This is a linear scan that returns the first match. If IDs are duplicated, the
                 // later items cannot be reached through this indexer.
-                foreach (SelectedPrintObject tmpObject in List)
+                foreach (SelectedPrintObject printObject in List)
                 {
-                    if (tmpObject.ID == controlID)
-                        return tmpObject;
+                    if (printObject.ID == controlID)
+                        return printObject;
                 }
                 // Returns null when no ID matches rather than throwing, so callers must check the
                 // result.
